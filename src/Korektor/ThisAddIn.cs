@@ -4,7 +4,7 @@ using System.Linq;
 using System.Text.RegularExpressions;
 using WeCantSpell.Hunspell;
 using Korektor.Properties;
-using Word = Microsoft.Office.Interop.Word;
+using Microsoft.Office.Interop.Word;
 
 namespace Korektor
 {
@@ -23,14 +23,12 @@ namespace Korektor
 
         private void InternalStartup() => Startup += ThisAddIn_Startup;
 
-        private void OnTarget(Action<Word.Range> job)
+        private void OnTarget(Action<Range> job)
         {
             if (Application.Documents.Count == 0)
                 Application.StatusBar = "Nijedan dokument nije otvoren.";
-            else if (Application.Selection.Start == Application.Selection.End)
-                job(Application.ActiveDocument.Content);
             else
-                job(Application.Selection.Range);
+                job(Application.Selection.Start == Application.Selection.End ? Application.ActiveDocument.Content : Application.Selection.Range);
         }
 
         internal void Convert(Func<string, string> convert) => OnTarget(range => range.Text = convert(range.Text));
@@ -40,8 +38,8 @@ namespace Korektor
         internal void SpellCheck(WordList dictionary) => OnTarget(range =>
         {
             var unknown = Convertor.Words.Matches(range.Text).Cast<Match>().Where(word => !dictionary.Check(word.Value)).ToList();
-            foreach (var word in unknown)
-                Application.ActiveDocument.Range(range.Start + word.Index, range.Start + word.Index + word.Length).HighlightColorIndex = Word.WdColorIndex.wdYellow;
+            unknown.ForEach(word => Application.ActiveDocument.Range(range.Start + word.Index, range.Start + word.Index + word.Length)
+                .HighlightColorIndex = WdColorIndex.wdYellow);
             Application.StatusBar = "Nepoznatih reči: " + unknown.Count;
         });
     }

@@ -1,4 +1,4 @@
-// Stand-in for the VSTO runtime, which runs only in Word: what the add-in calls, and Load() as Word does it.
+// Stand-in for the VSTO runtime: what the add-in calls, and Load() as Word does it.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -53,11 +53,7 @@ namespace Microsoft.Office.Tools.Ribbon
         public RibbonButton CreateRibbonButton() { Buttons.Add(new RibbonButton()); return Buttons.Last(); }
     }
 
-    public abstract class RibbonBase
-    {
-        public readonly RibbonFactory Factory;
-        protected RibbonBase(RibbonFactory factory) => Factory = factory;
-    }
+    public abstract class RibbonBase { public readonly RibbonFactory Factory; protected RibbonBase(RibbonFactory factory) => Factory = factory; }
 
     public abstract class RibbonCollectionBase { protected RibbonCollectionBase(RibbonFactory factory) { } }
 }

@@ -1,4 +1,4 @@
-// Stand-in for Word's object model: a document is its whole text, with what the add-in and host call.
+// Stand-in for Word's object model: a document is its text; only what the add-in and host call.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -53,7 +53,7 @@ namespace Microsoft.Office.Interop.Word
             ref object MatchAlefHamza, ref object MatchControl)
         {
             bool found = Text.Contains((string)FindText);
-            if (found && Equals(Replace, 2))
+            if (Equals(Replace, 2))
                 Text = Text.Replace((string)FindText, (string)ReplaceWith);
             return found;
         }
