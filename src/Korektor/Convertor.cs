@@ -18,7 +18,7 @@ namespace Korektor
 
         internal static string ToCyrillic(string text) => Map(text, "lj|nj|dž|.", Latin, Cyrillic);
 
-        // Each match of the pattern that stands in from takes the letters of to, a capital kept on the first.
+        // Each match found in from takes the letters at its place in to; a capital stays on the first.
         private static string Map(string text, string pattern, string[] from, string[] to) =>
             Regex.Replace(text, pattern, match =>
             {
